@@ -131,8 +131,9 @@ namespace UnityEngine
 			byte[] wav = File.ReadAllBytes(file);
 			int byteRate = 0;
 			int dataSize = 0;
-			// The chunks after "RIFF", size, "WAVE": an id, a size, then the chunk's bytes.
-			for (int at = 12; at + 8 <= wav.Length; at += 8 + BitConverter.ToInt32(wav, at + 4))
+			// The chunks after "RIFF", size, "WAVE": an id, a size, then the chunk's bytes and, after
+			// an odd size, one pad byte.
+			for (int at = 12; at + 8 <= wav.Length; at += 8 + ((BitConverter.ToInt32(wav, at + 4) + 1) & ~1))
 			{
 				string id = System.Text.Encoding.ASCII.GetString(wav, at, 4);
 				if (id == "fmt ")

@@ -75,6 +75,49 @@ public class VocalsTests
 	}
 
 	[Fact]
+	public void ANearMissDoesNotCutOffARecordedLineWhoseWavHasAPaddedChunk()
+	{
+		// One second of 8-bit mono sound at 16 kHz, behind a LIST chunk of odd size and its pad byte.
+		MemoryStream wav = new MemoryStream();
+		BinaryWriter writer = new BinaryWriter(wav);
+		writer.Write("RIFF".ToCharArray());
+		writer.Write(4 + 12 + 24 + 8 + 16000);
+		writer.Write("WAVELIST".ToCharArray());
+		writer.Write(3);
+		writer.Write(new byte[] { 1, 2, 3, 0 });
+		writer.Write("fmt ".ToCharArray());
+		writer.Write(16);
+		writer.Write((short)1);
+		writer.Write((short)1);
+		writer.Write(16000);
+		writer.Write(16000);
+		writer.Write((short)1);
+		writer.Write((short)8);
+		writer.Write("data".ToCharArray());
+		writer.Write(16000);
+		writer.Write(new byte[16000]);
+		string folder = Path.Combine(AppContext.BaseDirectory, "Resources", "Audio", "Sofor5_Abi");
+		Dictionary<string, byte[]> placeholders = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
+		try
+		{
+			foreach (string file in placeholders.Keys)
+			{
+				File.WriteAllBytes(file, wav.ToArray());
+			}
+			DolmuscuSoundResources vocals = Start(4, 0);
+
+			Assert.Equal(Play(vocals, false, false), Play(vocals, false, false));
+		}
+		finally
+		{
+			foreach (KeyValuePair<string, byte[]> placeholder in placeholders)
+			{
+				File.WriteAllBytes(placeholder.Key, placeholder.Value);
+			}
+		}
+	}
+
+	[Fact]
 	public void CrashPlaysADelayedLineThatANearMissDoesNotCutOff()
 	{
 		DolmuscuSoundResources vocals = Start(2, 1);
