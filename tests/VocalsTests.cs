@@ -98,11 +98,12 @@ public class VocalsTests
 		writer.Write(new byte[16000]);
 		string folder = Path.Combine(AppContext.BaseDirectory, "Resources", "Audio", "Sofor5_Abi");
 		Dictionary<string, byte[]> placeholders = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
+		byte[] recorded = wav.ToArray();
 		try
 		{
 			foreach (string file in placeholders.Keys)
 			{
-				File.WriteAllBytes(file, wav.ToArray());
+				File.WriteAllBytes(file, recorded);
 			}
 			DolmuscuSoundResources vocals = Start(4, 0);
 
