@@ -117,8 +117,8 @@ public class DolmuscuSoundResources : MonoBehaviour
 	 };
 
 	 /// <summary>
-	 /// Same rule as the first route: saved permutations index into this array by position, so its
-	 /// order and length must stay fixed for saved progress to remain valid.
+	 /// Same rule as the first driver's list: saved permutations index into this array by position,
+	 /// so its order and length must stay fixed for saved progress to remain valid.
 	 /// </summary>
 	 private string[] dolmusVocalRoad2 = new string[]
 	 {
